@@ -15,8 +15,6 @@ using Polymerium.App.ViewModels.AddAccountWizard;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Polymerium.App.Views;
 using Polymerium.App.ViewModels.Instances;
-using Polymerium.App.ViewModels.Widgets;
-using Polymerium.App.Pages;
 using Polymerium.Core.Resources;
 using Polymerium.Core.ResourceResolving;
 using Polymerium.Abstractions.ResourceResolving;
