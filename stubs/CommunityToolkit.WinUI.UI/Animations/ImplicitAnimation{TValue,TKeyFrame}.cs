@@ -1,0 +1,11 @@
+// Stand-in for CommunityToolkit.WinUI.UI (not served here): only what the program's XAML type info touches.
+
+using Microsoft.UI.Xaml.Markup;
+
+namespace CommunityToolkit.WinUI.UI.Animations;
+
+[ContentProperty(Name = "KeyFrames")]
+public abstract class ImplicitAnimation<TValue, TKeyFrame> : Animation<TValue, TKeyFrame>
+{
+    public string ImplicitTarget { get; set; }
+}

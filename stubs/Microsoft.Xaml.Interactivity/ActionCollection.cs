@@ -1,0 +1,9 @@
+// Stand-in for Microsoft.Xaml.Interactivity (Microsoft.Xaml.Behaviors, not served here): only what the program's XAML type info touches.
+
+using Microsoft.UI.Xaml;
+
+namespace Microsoft.Xaml.Interactivity;
+
+public class ActionCollection : DependencyObjectCollection
+{
+}
