@@ -1,0 +1,5 @@
+namespace Polymerium.Abstractions.ResourceResolving;
+
+public abstract class ResourceResolverBase
+{
+}

@@ -1,0 +1,5 @@
+namespace Polymerium.Core.Engines;
+
+public class DownloadEngine
+{
+}

@@ -1,0 +1,6 @@
+namespace Polymerium.Core;
+
+public class MainFileBaseOptions
+{
+    public string BaseFolder { get; set; }
+}

@@ -1,0 +1,7 @@
+using Polymerium.Abstractions.ResourceResolving;
+
+namespace Polymerium.Core.ResourceResolving;
+
+public class ModrinthResolver : ResourceResolverBase
+{
+}

@@ -1,0 +1,7 @@
+using Polymerium.Abstractions.ResourceResolving;
+
+namespace Polymerium.Core.Resources;
+
+public class ModrinthRepository : IResourceRepository
+{
+}

@@ -1,0 +1,5 @@
+namespace Polymerium.App.Facilities;
+
+public class ViewModelContext
+{
+}

@@ -1,0 +1,5 @@
+namespace Polymerium.App.Services;
+
+public class MemoryStorage
+{
+}
