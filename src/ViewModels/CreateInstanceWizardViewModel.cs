@@ -1,6 +1,5 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using DotNext.Net.Http;
 using Humanizer;
 using Microsoft.Extensions.Caching.Memory;
 using Microsoft.Extensions.Logging;
@@ -11,13 +10,10 @@ using Polymerium.App.Dialogs;
 using Polymerium.App.Facilities;
 using Polymerium.App.Services;
 using Polymerium.Core;
-using Polymerium.Core.Extensions;
-using Polymerium.Core.Processors;
 using Polymerium.Core.Resources;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics.CodeAnalysis;
-using Wupoo;
 using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;
 
 namespace Polymerium.App.ViewModels;
@@ -26,6 +22,8 @@ namespace Polymerium.App.ViewModels;
 public partial class CreateInstanceWizardViewModel : ObservableValidator
 {
     private Version? selectedVersion;
+    [ObservableProperty] private Loaders branch = Loaders.None;
+    [ObservableProperty] private string? branchVersion;
     [ObservableProperty] [Required] private string? instanceAuthor = ValidatorConstant.InstanceAuthorDefault;
     [ObservableProperty] [Required] private string? instanceName;
     [ObservableProperty] private bool isPreviewing;

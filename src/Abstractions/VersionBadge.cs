@@ -1,0 +1,6 @@
+namespace Polymerium.Abstractions;
+
+public enum VersionBadge
+{
+    Release
+}
