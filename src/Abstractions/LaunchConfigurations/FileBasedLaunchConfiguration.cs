@@ -1,0 +1,5 @@
+namespace Polymerium.Abstractions.LaunchConfigurations;
+
+public class FileBasedLaunchConfiguration : LaunchConfigurationBase
+{
+}

@@ -1,0 +1,5 @@
+namespace Polymerium.Abstractions.Meta;
+
+public struct GameMetadata
+{
+}

@@ -1,0 +1,7 @@
+using CommunityToolkit.WinUI.UI.Controls;
+
+namespace Polymerium.App.Controls;
+
+public sealed class GroupBox : HeaderedContentControl
+{
+}

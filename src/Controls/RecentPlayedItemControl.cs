@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls.Primitives;
+
+namespace Polymerium.App.Controls;
+
+public sealed class RecentPlayedItemControl : ButtonBase
+{
+}

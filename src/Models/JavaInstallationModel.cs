@@ -1,0 +1,5 @@
+namespace Polymerium.App.Models;
+
+public class JavaInstallationModel
+{
+}

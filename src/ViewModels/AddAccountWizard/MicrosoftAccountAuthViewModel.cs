@@ -1,0 +1,7 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace Polymerium.App.ViewModels.AddAccountWizard;
+
+public partial class MicrosoftAccountAuthViewModel : ObservableObject
+{
+}
