@@ -74,9 +74,9 @@ public class XamlMetadataTests
     }
 
     /// <summary>
-    /// Each type is created by the case of its slot: every name that the two files look up, every
-    /// member and target type resolves, each case's base is a base of its type, and the members a
-    /// case adds are exactly the members that CreateXamlMember describes.
+    /// Each slot's name names its type: every name that the two files look up, every member and
+    /// target type resolves, each case's base is a base of its type, and the members a case adds
+    /// are exactly the members that CreateXamlMember describes.
     /// </summary>
     [Fact]
     public void TheTablesAgreeWithBothGeneratedFiles()
@@ -101,9 +101,11 @@ public class XamlMetadataTests
         {
             var name = nameTable[int.Parse(typeCase.Groups[1].Value)];
             var xamlType = _app.GetXamlType(name);
+            var type = xamlType.UnderlyingType;
+            Assert.Contains(name.Split('<')[0], new[] { type.Name, $"{type.Namespace}.{type.Name}" });
             var baseName = Regex.Match(typeCase.Value, "XamlUserType\\(this, typeName, actualType, GetXamlTypeByName\\(\"([^\"]+)\"\\)");
             if (baseName.Success)
-                Assert.True(_app.GetXamlType(baseName.Groups[1].Value).UnderlyingType.IsAssignableFrom(xamlType.UnderlyingType),
+                Assert.True(_app.GetXamlType(baseName.Groups[1].Value).UnderlyingType.IsAssignableFrom(type),
                     $"{baseName.Groups[1].Value} is no base of {name}");
             foreach (Match member in Regex.Matches(typeCase.Value, "AddMemberName\\(\"(\\w+)\"\\)"))
                 Assert.True(xamlType.GetMember(member.Groups[1].Value) != null, $"{name}.{member.Groups[1].Value} is not described");
