@@ -64,10 +64,12 @@ public class FormTests
         wizard.Branch = Loaders.Forge;
         wizard.SelectedVersion = new Version(1, 20, 1);
         Assert.Equal("Please select a branch version", Error());
-        // Only the version's setter validates: the branch version alone leaves the error standing.
+        // The check reads the branch and its version too, so changing either checks the picked version again.
         wizard.BranchVersion = "47.1.0";
+        Assert.Null(Error());
+        wizard.BranchVersion = null;
         Assert.Equal("Please select a branch version", Error());
-        wizard.SelectedVersion = new Version(1, 20, 2);
+        wizard.Branch = Loaders.None;
         Assert.Null(Error());
     }
 

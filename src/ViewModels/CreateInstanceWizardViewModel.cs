@@ -42,16 +42,25 @@ public partial class CreateInstanceWizardViewModel : ObservableValidator
         : $"{SelectedVersion} + {branch.Humanize()} {BranchVersion}";
 
     /// <summary>
-    /// This check also reads Branch and BranchVersion. Changing only those does not rerun it,
-    /// because just this setter validates.
+    /// This check also reads Branch and BranchVersion, so a change to either reruns it once a version
+    /// is picked.
     /// </summary>
     [CustomValidation(typeof(CreateInstanceWizardViewModel), nameof(ValidateSelectedVersion))]
     public Version? SelectedVersion
     {
         get => selectedVersion;
-        // Passing true validates on every assignment, so errors appear as soon as a version is
-        // picked or cleared.
+        // Passing true validates each time the value changes, so errors appear as soon as a version
+        // is picked or cleared.
         set => SetProperty(ref selectedVersion, value, true);
+    }
+
+    partial void OnBranchChanged(Loaders value) => ValidatePickedVersion();
+
+    partial void OnBranchVersionChanged(string? value) => ValidatePickedVersion();
+
+    private void ValidatePickedVersion()
+    {
+        if (SelectedVersion is not null) ValidateProperty(SelectedVersion, nameof(SelectedVersion));
     }
 
     public static ValidationResult? ValidateSelectedVersion(Version? value, ValidationContext context)
