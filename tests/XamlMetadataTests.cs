@@ -54,6 +54,8 @@ public class XamlMetadataTests
         Assert.Equal(EasingType.Cubic, easing.CreateFromString("Cubic"));
         Assert.Equal(EasingType.Linear | EasingType.Cubic, easing.CreateFromString("Linear, Cubic"));
         Assert.Throws<ArgumentException>(() => easing.CreateFromString("Wobbly"));
+        // A nullable member's text is read by its boxed type.
+        Assert.Equal(EasingType.Cubic, _app.GetXamlType(typeof(EasingType?)).CreateFromString("Cubic"));
 
         var ratio = (AspectRatio)_app.GetXamlType(typeof(AspectRatio)).CreateFromString("16:9");
         Assert.Equal(16d / 9, ratio.Value, 6);

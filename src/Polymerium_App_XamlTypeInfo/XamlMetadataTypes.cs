@@ -121,10 +121,12 @@ internal class XamlUserType : XamlSystemBaseType
     public override void AddToVector(object instance, object item) => CollectionAdd(instance, item);
 
     /// <summary>
-    /// Enum names, also several joined by commas for flags, or else the type's own parser.
+    /// Enum names, also several joined by commas for flags, or else the type's own parser. A boxed
+    /// (nullable) type reads the text as its boxed type.
     /// </summary>
     public override object CreateFromString(string input)
     {
+        if (_boxedType != null) return BoxInstance(_boxedType.CreateFromString(input));
         if (_enumValues.Count == 0)
             return CreateFromStringMethod?.Invoke(input)
                    ?? throw new NotSupportedException($"{FullName} is not created from text.");
