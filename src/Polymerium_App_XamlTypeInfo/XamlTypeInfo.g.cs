@@ -21,19 +21,19 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 1: // string
+            case 1: // Microsoft.UI.Xaml.ResourceDictionary
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 2: // Microsoft.UI.Xaml.Controls.ItemsControl
+            case 2: // System.Object
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 3: // Windows.UI.Color
+            case 3: // System.Boolean
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -49,25 +49,25 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 5: // System.Boolean
+            case 5: // Microsoft.UI.Xaml.Controls.ContentDialog
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 6:
+            case 6: // System.String
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 7: // Microsoft.UI.Xaml.TextWrapping
+            case 7: // Microsoft.UI.Xaml.Controls.ContentControl
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 8: // Polymerium.App.Dialogs.InstanceSelectionDialog
+            case 8: // Polymerium.App.Dialogs.InstanceSelectorDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ContentDialog"));
                     userType.AddMemberName("Candidates");
@@ -118,7 +118,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 12:
+            case 12: // Polymerium.Abstractions.Meta.GameMetadata
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
                     userType.SetIsReturnTypeStub();
@@ -126,14 +126,14 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 13:
+            case 13: // System.ValueType
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     xamlType = userType;
                 }
                 break;
 
-            case 14: // Polymerium.Abstractions.EssentialMetadata
+            case 14: // System.Uri
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.SetIsReturnTypeStub();
@@ -141,7 +141,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 15:
+            case 15: // Polymerium.Abstractions.LaunchConfigurations.FileBasedLaunchConfiguration
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.Abstractions.LaunchConfigurations.LaunchConfigurationBase"));
                     userType.SetIsReturnTypeStub();
@@ -149,7 +149,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 16:
+            case 16: // Polymerium.Abstractions.LaunchConfigurations.LaunchConfigurationBase
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     xamlType = userType;
@@ -173,14 +173,14 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 19:
+            case 19: // System.TimeSpan
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
                     xamlType = userType;
                 }
                 break;
 
-            case 20: // Microsoft.UI.Xaml.Style
+            case 20: // System.Int32
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -197,7 +197,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 22:
+            case 22: // Polymerium.App.Models.JavaInstallationModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.SetIsReturnTypeStub();
@@ -206,7 +206,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 23:
+            case 23: // System.Collections.Generic.IEnumerable<Polymerium.App.Models.JavaInstallationModel>
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -356,7 +356,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 39:
+            case 39: // Microsoft.UI.Xaml.Thickness
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
                     userType.SetIsReturnTypeStub();
@@ -364,13 +364,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 40: // Microsoft.UI.Xaml.FrameworkElement
+            case 40: // Microsoft.UI.Xaml.HorizontalAlignment
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 41: // Polymerium.App.Controls.OverlayService
+            case 41: // Polymerium.App.Services.IOverlayService
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -388,7 +388,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 43:
+            case 43: // Microsoft.UI.Xaml.Controls.Primitives.ButtonBase
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -445,7 +445,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 50: // Microsoft.UI.Xaml.Thickness
+            case 50: // Windows.UI.Color
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
                     userType.SetIsReturnTypeStub();
@@ -483,13 +483,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 54:
+            case 54: // Microsoft.UI.Xaml.Controls.Primitives.ToggleButton
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 55:
+            case 55: // CommunityToolkit.WinUI.UI.Effects
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.AddMemberName("Shadow");
@@ -497,7 +497,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 56:
+            case 56: // CommunityToolkit.WinUI.UI.AttachedShadowBase
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userType.AddMemberName("Offset");
@@ -508,19 +508,19 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 57: // Microsoft.UI.Xaml.UIElement
+            case 57: // Microsoft.UI.Xaml.DependencyObject
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 58: // System.TimeSpan
+            case 58: // Microsoft.UI.Xaml.FrameworkElement
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 59:
+            case 59: // CommunityToolkit.WinUI.UI.Animations.Explicit
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.AddMemberName("Animations");
@@ -547,19 +547,19 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 62:
+            case 62: // Microsoft.UI.Xaml.DependencyObjectCollection
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 63: // object
+            case 63: // Microsoft.UI.Xaml.UIElement
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 64:
+            case 64: // Microsoft.Xaml.Interactivity.Interaction
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.AddMemberName("Behaviors");
@@ -576,7 +576,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 66: // CommunityToolkit.WinUI.UI.AttachedCardShadow
+            case 66: // CommunityToolkit.WinUI.UI.Media.AttachedCardShadow
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.WinUI.UI.AttachedShadowBase"));
                     userType.Activator = Activate_66_AttachedCardShadow;
@@ -627,7 +627,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 71:
+            case 71: // System.Collections.Generic.IList<CommunityToolkit.WinUI.UI.Animations.IKeyFrame<double>>
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.CollectionAdd = VectorAdd_71_IList;
@@ -636,7 +636,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 72:
+            case 72: // CommunityToolkit.WinUI.UI.Animations.IKeyFrame<double>
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                 }
@@ -652,7 +652,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 74:
+            case 74: // CommunityToolkit.WinUI.UI.IAttachedShadow
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -698,7 +698,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 78:
+            case 78: // System.Enum
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
                     xamlType = userType;
@@ -786,13 +786,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 88: // Microsoft.UI.Xaml.DataTemplateSelector
+            case 88: // Microsoft.UI.Xaml.Controls.ControlTemplate
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 89:
+            case 89: // Polymerium.App.Views.AddAccountWizardDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.CustomDialog"));
                     userType.AddMemberName("ViewModel");
@@ -801,7 +801,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 90:
+            case 90: // Polymerium.App.ViewModels.AddAccountWizardViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -831,13 +831,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 93: // Microsoft.UI.Xaml.Controls.Primitives.ProgressRingTemplateSettings
+            case 93: // Microsoft.UI.Xaml.Controls.Control
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 94:
+            case 94: // Microsoft.UI.Xaml.Controls.ProgressRingTemplateSettings
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userType.SetIsReturnTypeStub();
@@ -845,7 +845,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 95: // Polymerium.App.Views.Lifecycle.MicrosoftAccountAuthView
+            case 95: // Polymerium.App.Views.AddAccountWizards.MicrosoftAccountAuthView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_95_MicrosoftAccountAuthView;
@@ -858,19 +858,19 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 96: // Microsoft.UI.Xaml.Input.StandardUICommand
+            case 96: // Microsoft.UI.Xaml.Controls.Page
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 97: // Microsoft.UI.Xaml.Media.ImageSource
+            case 97: // Microsoft.UI.Xaml.Input.StandardUICommand
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 98: // Polymerium.App.ViewModels.Lifecycle.MicrosoftAccountAuthViewModel
+            case 98: // Polymerium.App.ViewModels.AddAccountWizard.MicrosoftAccountAuthViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -907,25 +907,25 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 101:
+            case 101: // Microsoft.UI.Xaml.Media.Stretch
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 102:
+            case 102: // Microsoft.UI.Xaml.Media.Imaging.DecodePixelType
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 103: // Microsoft.UI.Text.FontWeight
+            case 103: // Microsoft.UI.Xaml.Media.ImageSource
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 104: // Polymerium.App.Views.Lifecycle.MicrosoftAccountFinishView
+            case 104: // Polymerium.App.Views.AddAccountWizards.MicrosoftAccountFinishView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_104_MicrosoftAccountFinishView;
@@ -937,7 +937,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 105: // Polymerium.App.ViewModels.Lifecycle.MicrosoftAccountFinishViewModel
+            case 105: // Polymerium.App.ViewModels.AddAccountWizard.MicrosoftAccountFinishViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -946,7 +946,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 106: // Polymerium.App.Views.Lifecycle.MicrosoftAccountIntroView
+            case 106: // Polymerium.App.Views.AddAccountWizards.MicrosoftAccountIntroView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_106_MicrosoftAccountIntroView;
@@ -956,7 +956,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 107: // Polymerium.App.ViewModels.Lifecycle.MicrosoftAccountIntroViewModel
+            case 107: // Polymerium.App.ViewModels.AddAccountWizard.MicrosoftAccountIntroViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -965,7 +965,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 108: // Polymerium.App.Views.Lifecycle.OfflineAccountView
+            case 108: // Polymerium.App.Views.AddAccountWizards.OfflineAccountView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_108_OfflineAccountView;
@@ -975,7 +975,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 109: // Polymerium.App.ViewModels.Lifecycle.OfflineAccountViewModel
+            case 109: // Polymerium.App.ViewModels.AddAccountWizard.OfflineAccountViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableValidator"));
                     userType.SetIsReturnTypeStub();
@@ -1000,13 +1000,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 112: // Uri
+            case 112: // Microsoft.UI.Xaml.Controls.IconElement
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 113: // Polymerium.App.Views.Lifecycle.SelectionView
+            case 113: // Polymerium.App.Views.AddAccountWizards.SelectionView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_113_SelectionView;
@@ -1016,7 +1016,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 114: // Polymerium.App.ViewModels.Lifecycle.SelectionViewModel
+            case 114: // Polymerium.App.ViewModels.AddAccountWizard.SelectionViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1037,13 +1037,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 116: // Microsoft.UI.Xaml.Controls.ProgressTemplateSettings
+            case 116: // Microsoft.UI.Xaml.Controls.Primitives.RangeBase
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 117:
+            case 117: // Microsoft.UI.Xaml.Controls.ProgressBarTemplateSettings
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userType.SetIsReturnTypeStub();
@@ -1051,7 +1051,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 118: // Polymerium.App.Dialogs.AddMetaComponentWizardDialog
+            case 118: // Polymerium.App.Views.AddMetaComponentWizardDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.CustomDialog"));
                     userType.Activator = Activate_118_AddMetaComponentWizardDialog;
@@ -1094,13 +1094,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 122: // Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings
+            case 122: // Microsoft.UI.Xaml.Controls.DataTemplateSelector
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 123:
+            case 123: // Microsoft.UI.Xaml.Controls.ExpanderTemplateSettings
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userType.SetIsReturnTypeStub();
@@ -1108,7 +1108,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 124: // Polymerium.App.Dialogs.CreateInstanceWizardDialog
+            case 124: // Polymerium.App.Views.CreateInstanceWizardDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.CustomDialog"));
                     userType.Activator = Activate_124_CreateInstanceWizardDialog;
@@ -1121,7 +1121,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 125: // Microsoft.UI.Xaml.Data.ICollectionView
+            case 125: // System.Collections.Generic.IEnumerable<Polymerium.App.Models.GameVersionModel>
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -1166,7 +1166,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 130: // Polymerium.App.Dialogs.InstanceAdvancedConfigurationDialog
+            case 130: // Polymerium.App.Views.ImportModpackWizardDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.CustomDialog"));
                     userType.AddMemberName("IsOperable");
@@ -1176,7 +1176,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 131: // Polymerium.App.ViewModels.InstanceAdvancedConfigurationViewModel
+            case 131: // Polymerium.App.ViewModels.ImportModpackWizardViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1185,7 +1185,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 132: // Polymerium.App.Views.Nexus.InstanceAdvancedConfigurationView
+            case 132: // Polymerium.App.Views.Instances.InstanceAdvancedConfigurationView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_132_InstanceAdvancedConfigurationView;
@@ -1195,7 +1195,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 133: // Polymerium.App.ViewModels.Nexus.InstanceAdvancedConfigurationViewModel
+            case 133: // Polymerium.App.ViewModels.Instances.InstanceAdvancedConfigurationViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1227,7 +1227,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 135:
+            case 135: // System.Collections.IList
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -1235,7 +1235,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 136:
+            case 136: // Windows.Foundation.Collections.IObservableVector<object>
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.CollectionAdd = VectorAdd_136_IObservableVector;
@@ -1244,7 +1244,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 137:
+            case 137: // System.Predicate<object>
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.MulticastDelegate"));
                     userType.SetIsReturnTypeStub();
@@ -1252,14 +1252,14 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 138:
+            case 138: // System.MulticastDelegate
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Delegate"));
                     xamlType = userType;
                 }
                 break;
 
-            case 139:
+            case 139: // System.Delegate
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     xamlType = userType;
@@ -1294,7 +1294,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 143:
+            case 143: // System.Collections.IComparer
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -1302,7 +1302,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 144:
+            case 144: // System.Collections.IEnumerable
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -1323,7 +1323,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 146:
+            case 146: // Microsoft.UI.Xaml.Controls.ContentPresenter
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -1338,7 +1338,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 148:
+            case 148: // Polymerium.App.Views.Instances.InstanceAssetDrawer
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.Drawer"));
                     userType.AddMemberName("Title");
@@ -1349,7 +1349,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 149:
+            case 149: // Polymerium.App.ViewModels.Instances.InstanceAssetViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1358,7 +1358,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 150: // Polymerium.App.Views.Nexus.InstanceConfigurationView
+            case 150: // Polymerium.App.Views.Instances.InstanceConfigurationView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_150_InstanceConfigurationView;
@@ -1368,7 +1368,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 151: // Polymerium.App.ViewModels.Nexus.InstanceConfigurationViewModel
+            case 151: // Polymerium.App.ViewModels.Instances.InstanceConfigurationViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1377,7 +1377,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 152: // Polymerium.App.Views.Nexus.InstanceLaunchConfigurationView
+            case 152: // Polymerium.App.Views.Instances.InstanceLaunchConfigurationView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_152_InstanceLaunchConfigurationView;
@@ -1387,7 +1387,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 153: // Polymerium.App.ViewModels.Nexus.InstanceLaunchConfigurationViewModel
+            case 153: // Polymerium.App.ViewModels.Instances.InstanceLaunchConfigurationViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1414,7 +1414,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 156: // Polymerium.App.Views.Nexus.InstanceMetadataConfigurationView
+            case 156: // Polymerium.App.Views.Instances.InstanceMetadataConfigurationView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_156_InstanceMetadataConfigurationView;
@@ -1430,7 +1430,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 157: // Polymerium.App.ViewModels.Nexus.InstanceMetadataConfigurationViewModel
+            case 157: // Polymerium.App.ViewModels.Instances.InstanceMetadataConfigurationViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1452,7 +1452,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 159:
+            case 159: // Microsoft.UI.Xaml.Controls.Panel
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -1467,7 +1467,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 161: // Polymerium.App.Views.Nexus.InstanceView
+            case 161: // Polymerium.App.Views.InstanceView
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType.Activator = Activate_161_InstanceView;
@@ -1477,7 +1477,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 162: // Polymerium.App.ViewModels.Nexus.InstanceViewModel
+            case 162: // Polymerium.App.ViewModels.InstanceViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1553,7 +1553,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 166: // Microsoft.UI.Xaml.Controls.ControlTemplate
+            case 166: // Microsoft.UI.Xaml.Style
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -1584,7 +1584,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 170: // Microsoft.UI.Xaml.Data.Binding
+            case 170: // Microsoft.UI.Xaml.Controls.StyleSelector
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
@@ -1660,7 +1660,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 177: // Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings
+            case 177: // System.Windows.Input.ICommand
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, null);
                     userType.SetIsReturnTypeStub();
@@ -1668,13 +1668,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 178: // Microsoft.UI.Xaml.Visibility
+            case 178: // Microsoft.UI.Xaml.Controls.IconSource
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 179:
+            case 179: // Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.DependencyObject"));
                     userType.SetIsReturnTypeStub();
@@ -1707,7 +1707,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 182:
+            case 182: // Microsoft.UI.Xaml.Controls.InfoBadge
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Control"));
                     userType.SetIsReturnTypeStub();
@@ -1763,13 +1763,13 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 186:
+            case 186: // Microsoft.UI.Xaml.Window
                 {
                     xamlType = new global::Microsoft.UI.Xaml.Markup.XamlSystemBaseType(typeName, actualType);
                 }
                 break;
 
-            case 187:
+            case 187: // Microsoft.UI.Windowing.AppWindow
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.SetIsReturnTypeStub();
@@ -1786,7 +1786,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 189:
+            case 189: // Microsoft.UI.Windowing.AppWindowPresenter
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.SetIsReturnTypeStub();
@@ -1805,7 +1805,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 191:
+            case 191: // WinUIEx.SystemBackdrop
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
                     userType.SetIsReturnTypeStub();
@@ -1842,7 +1842,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 195: // Polymerium.App.Controls.NotReadyOverlay
+            case 195: // Polymerium.App.Views.PrepareGameDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ContentControl"));
                     userType.AddMemberName("ViewModel");
@@ -1852,7 +1852,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 196: // Polymerium.App.ViewModels.OverlayViewModelBase
+            case 196: // Polymerium.App.ViewModels.PrepareGameViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
@@ -1881,7 +1881,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 199: // Polymerium.App.Dialogs.SearchInstallDialog
+            case 199: // Polymerium.App.Views.SearchDetailDialog
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Polymerium.App.Controls.CustomDialog"));
                     userType.AddMemberName("IsOperating");
@@ -1891,7 +1891,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
                 }
                 break;
 
-            case 200: // Polymerium.App.ViewModels.SearchInstallDialogViewModel
+            case 200: // Polymerium.App.ViewModels.SearchDetailViewModel
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("CommunityToolkit.Mvvm.ComponentModel.ObservableObject"));
                     userType.SetIsReturnTypeStub();
