@@ -683,17 +683,17 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 77: // CommunityToolkit.WinUI.UI.Animations.EasingType
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Default", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Default);
-                    userType.AddEnumValue("Linear", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Linear);
-                    userType.AddEnumValue("Cubic", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Cubic);
-                    userType.AddEnumValue("Back", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Back);
-                    userType.AddEnumValue("Bounce", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Bounce);
-                    userType.AddEnumValue("Elastic", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Elastic);
-                    userType.AddEnumValue("Circle", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Circle);
-                    userType.AddEnumValue("Quadratic", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quadratic);
-                    userType.AddEnumValue("Quartic", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quartic);
-                    userType.AddEnumValue("Quintic", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quintic);
-                    userType.AddEnumValue("Sine", (object)global::CommunityToolkit.WinUI.UI.Animations.EasingType.Sine);
+                    userType.AddEnumValue("Default", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Default);
+                    userType.AddEnumValue("Linear", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Linear);
+                    userType.AddEnumValue("Cubic", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Cubic);
+                    userType.AddEnumValue("Back", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Back);
+                    userType.AddEnumValue("Bounce", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Bounce);
+                    userType.AddEnumValue("Elastic", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Elastic);
+                    userType.AddEnumValue("Circle", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Circle);
+                    userType.AddEnumValue("Quadratic", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quadratic);
+                    userType.AddEnumValue("Quartic", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quartic);
+                    userType.AddEnumValue("Quintic", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Quintic);
+                    userType.AddEnumValue("Sine", global::CommunityToolkit.WinUI.UI.Animations.EasingType.Sine);
                     xamlType = userType;
                 }
                 break;
@@ -724,7 +724,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 81: // CommunityToolkit.WinUI.UI.Animations.RepeatOption
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
-                    userType.CreateFromStringMethod = (string x) => { return (object)(global::CommunityToolkit.WinUI.UI.Animations.RepeatOption.Parse(x)); };
+                    userType.CreateFromStringMethod = (string x) => { return global::CommunityToolkit.WinUI.UI.Animations.RepeatOption.Parse(x); };
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                 }
@@ -733,8 +733,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 82: // Microsoft.UI.Composition.AnimationDelayBehavior
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("SetInitialValueAfterDelay", (object)global::Microsoft.UI.Composition.AnimationDelayBehavior.SetInitialValueAfterDelay);
-                    userType.AddEnumValue("SetInitialValueBeforeDelay", (object)global::Microsoft.UI.Composition.AnimationDelayBehavior.SetInitialValueBeforeDelay);
+                    userType.AddEnumValue("SetInitialValueAfterDelay", global::Microsoft.UI.Composition.AnimationDelayBehavior.SetInitialValueAfterDelay);
+                    userType.AddEnumValue("SetInitialValueBeforeDelay", global::Microsoft.UI.Composition.AnimationDelayBehavior.SetInitialValueBeforeDelay);
                     xamlType = userType;
                 }
                 break;
@@ -1088,8 +1088,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 121: // Microsoft.UI.Xaml.Controls.ExpandDirection
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Down", (object)global::Microsoft.UI.Xaml.Controls.ExpandDirection.Down);
-                    userType.AddEnumValue("Up", (object)global::Microsoft.UI.Xaml.Controls.ExpandDirection.Up);
+                    userType.AddEnumValue("Down", global::Microsoft.UI.Xaml.Controls.ExpandDirection.Down);
+                    userType.AddEnumValue("Up", global::Microsoft.UI.Xaml.Controls.ExpandDirection.Up);
                     xamlType = userType;
                 }
                 break;
@@ -1288,8 +1288,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 142: // CommunityToolkit.WinUI.UI.SortDirection
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Ascending", (object)global::CommunityToolkit.WinUI.UI.SortDirection.Ascending);
-                    userType.AddEnumValue("Descending", (object)global::CommunityToolkit.WinUI.UI.SortDirection.Descending);
+                    userType.AddEnumValue("Ascending", global::CommunityToolkit.WinUI.UI.SortDirection.Ascending);
+                    userType.AddEnumValue("Descending", global::CommunityToolkit.WinUI.UI.SortDirection.Descending);
                     xamlType = userType;
                 }
                 break;
@@ -1332,7 +1332,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 147: // CommunityToolkit.WinUI.UI.Controls.AspectRatio
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.ValueType"));
-                    userType.CreateFromStringMethod = (string x) => { return (object)(global::CommunityToolkit.WinUI.UI.Controls.AspectRatio.ConvertToAspectRatio(x)); };
+                    userType.CreateFromStringMethod = (string x) => { return global::CommunityToolkit.WinUI.UI.Controls.AspectRatio.ConvertToAspectRatio(x); };
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                 }
@@ -1461,8 +1461,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 160: // CommunityToolkit.WinUI.UI.Controls.StretchChild
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("None", (object)global::CommunityToolkit.WinUI.UI.Controls.StretchChild.None);
-                    userType.AddEnumValue("Last", (object)global::CommunityToolkit.WinUI.UI.Controls.StretchChild.Last);
+                    userType.AddEnumValue("None", global::CommunityToolkit.WinUI.UI.Controls.StretchChild.None);
+                    userType.AddEnumValue("Last", global::CommunityToolkit.WinUI.UI.Controls.StretchChild.Last);
                     xamlType = userType;
                 }
                 break;
@@ -1534,9 +1534,9 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 164: // Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Collapsed", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Collapsed);
-                    userType.AddEnumValue("Visible", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Visible);
-                    userType.AddEnumValue("Auto", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Auto);
+                    userType.AddEnumValue("Collapsed", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Collapsed);
+                    userType.AddEnumValue("Visible", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Visible);
+                    userType.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Auto);
                     xamlType = userType;
                 }
                 break;
@@ -1544,11 +1544,11 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 165: // Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Auto", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Auto);
-                    userType.AddEnumValue("Left", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Left);
-                    userType.AddEnumValue("Top", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Top);
-                    userType.AddEnumValue("LeftCompact", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftCompact);
-                    userType.AddEnumValue("LeftMinimal", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftMinimal);
+                    userType.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Auto);
+                    userType.AddEnumValue("Left", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Left);
+                    userType.AddEnumValue("Top", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Top);
+                    userType.AddEnumValue("LeftCompact", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftCompact);
+                    userType.AddEnumValue("LeftMinimal", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.LeftMinimal);
                     xamlType = userType;
                 }
                 break;
@@ -1568,9 +1568,9 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 168: // Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Minimal", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Minimal);
-                    userType.AddEnumValue("Compact", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Compact);
-                    userType.AddEnumValue("Expanded", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Expanded);
+                    userType.AddEnumValue("Minimal", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Minimal);
+                    userType.AddEnumValue("Compact", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Compact);
+                    userType.AddEnumValue("Expanded", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Expanded);
                     xamlType = userType;
                 }
                 break;
@@ -1593,8 +1593,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 171: // Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("MoreLabel", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.MoreLabel);
-                    userType.AddEnumValue("NoLabel", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.NoLabel);
+                    userType.AddEnumValue("MoreLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.MoreLabel);
+                    userType.AddEnumValue("NoLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.NoLabel);
                     xamlType = userType;
                 }
                 break;
@@ -1602,8 +1602,8 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 172: // Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Disabled", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Disabled);
-                    userType.AddEnumValue("Enabled", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Enabled);
+                    userType.AddEnumValue("Disabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Disabled);
+                    userType.AddEnumValue("Enabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Enabled);
                     xamlType = userType;
                 }
                 break;
@@ -1611,9 +1611,9 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 173: // Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("WhenSelectionFollowsFocus", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.WhenSelectionFollowsFocus);
-                    userType.AddEnumValue("Always", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Always);
-                    userType.AddEnumValue("Never", (object)global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Never);
+                    userType.AddEnumValue("WhenSelectionFollowsFocus", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.WhenSelectionFollowsFocus);
+                    userType.AddEnumValue("Always", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Always);
+                    userType.AddEnumValue("Never", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Never);
                     xamlType = userType;
                 }
                 break;
@@ -1652,10 +1652,10 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 176: // Microsoft.UI.Xaml.Controls.InfoBarSeverity
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Informational", (object)global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Informational);
-                    userType.AddEnumValue("Success", (object)global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Success);
-                    userType.AddEnumValue("Warning", (object)global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Warning);
-                    userType.AddEnumValue("Error", (object)global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Error);
+                    userType.AddEnumValue("Informational", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Informational);
+                    userType.AddEnumValue("Success", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Success);
+                    userType.AddEnumValue("Warning", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Warning);
+                    userType.AddEnumValue("Error", global::Microsoft.UI.Xaml.Controls.InfoBarSeverity.Error);
                     xamlType = userType;
                 }
                 break;
@@ -1780,7 +1780,7 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 188: // WinUIEx.Icon
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("Object"));
-                    userType.CreateFromStringMethod = (string x) => { return (object)(global::WinUIEx.Icon.FromFile(x)); };
+                    userType.CreateFromStringMethod = (string x) => { return global::WinUIEx.Icon.FromFile(x); };
                     userType.SetIsReturnTypeStub();
                     xamlType = userType;
                 }
@@ -1797,10 +1797,10 @@ namespace Polymerium.App.Polymerium_App_XamlTypeInfo
             case 190: // Microsoft.UI.Windowing.AppWindowPresenterKind
                 {
                     var userType = new global::Microsoft.UI.Xaml.Markup.XamlUserType(this, typeName, actualType, GetXamlTypeByName("System.Enum"));
-                    userType.AddEnumValue("Default", (object)global::Microsoft.UI.Windowing.AppWindowPresenterKind.Default);
-                    userType.AddEnumValue("CompactOverlay", (object)global::Microsoft.UI.Windowing.AppWindowPresenterKind.CompactOverlay);
-                    userType.AddEnumValue("FullScreen", (object)global::Microsoft.UI.Windowing.AppWindowPresenterKind.FullScreen);
-                    userType.AddEnumValue("Overlapped", (object)global::Microsoft.UI.Windowing.AppWindowPresenterKind.Overlapped);
+                    userType.AddEnumValue("Default", global::Microsoft.UI.Windowing.AppWindowPresenterKind.Default);
+                    userType.AddEnumValue("CompactOverlay", global::Microsoft.UI.Windowing.AppWindowPresenterKind.CompactOverlay);
+                    userType.AddEnumValue("FullScreen", global::Microsoft.UI.Windowing.AppWindowPresenterKind.FullScreen);
+                    userType.AddEnumValue("Overlapped", global::Microsoft.UI.Windowing.AppWindowPresenterKind.Overlapped);
                     xamlType = userType;
                 }
                 break;

@@ -592,16 +592,16 @@ internal partial class XamlTypeInfoProvider
         ((ICollection<global::Microsoft.UI.Xaml.DependencyObject>)instance).Add((global::Microsoft.UI.Xaml.DependencyObject)item);
 
     private void VectorAdd_134_AdvancedCollectionView(object instance, object item) =>
-        ((ICollection<object>)instance).Add((object)item);
+        ((ICollection<object>)instance).Add(item);
 
     private void VectorAdd_136_IObservableVector(object instance, object item) =>
-        ((ICollection<object>)instance).Add((object)item);
+        ((ICollection<object>)instance).Add(item);
 
     private void VectorAdd_140_IList(object instance, object item) =>
         ((ICollection<global::CommunityToolkit.WinUI.UI.SortDescription>)instance).Add((global::CommunityToolkit.WinUI.UI.SortDescription)item);
 
     private void VectorAdd_169_IList(object instance, object item) =>
-        ((ICollection<object>)instance).Add((object)item);
+        ((ICollection<object>)instance).Add(item);
 
     private object get_0_XamlControlsResources_UseCompactResources(object instance) => ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources;
 
@@ -733,7 +733,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_32_CustomDialog_OperationContent(object instance) => ((global::Polymerium.App.Controls.CustomDialog)instance).OperationContent;
 
-    private void set_32_CustomDialog_OperationContent(object instance, object Value) => ((global::Polymerium.App.Controls.CustomDialog)instance).OperationContent = (object)Value;
+    private void set_32_CustomDialog_OperationContent(object instance, object Value) => ((global::Polymerium.App.Controls.CustomDialog)instance).OperationContent = Value;
 
     private object get_33_CustomDialog_OverlayService(object instance) => ((global::Polymerium.App.Controls.CustomDialog)instance).OverlayService;
 
@@ -745,7 +745,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_35_HeaderedContentControl_Header(object instance) => ((global::CommunityToolkit.WinUI.UI.Controls.HeaderedContentControl)instance).Header;
 
-    private void set_35_HeaderedContentControl_Header(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.Controls.HeaderedContentControl)instance).Header = (object)Value;
+    private void set_35_HeaderedContentControl_Header(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.Controls.HeaderedContentControl)instance).Header = Value;
 
     private object get_36_HeaderedContentControl_HeaderTemplate(object instance) => ((global::CommunityToolkit.WinUI.UI.Controls.HeaderedContentControl)instance).HeaderTemplate;
 
@@ -851,7 +851,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_62_EventTriggerBehavior_SourceObject(object instance) => ((global::Microsoft.Xaml.Interactions.Core.EventTriggerBehavior)instance).SourceObject;
 
-    private void set_62_EventTriggerBehavior_SourceObject(object instance, object Value) => ((global::Microsoft.Xaml.Interactions.Core.EventTriggerBehavior)instance).SourceObject = (object)Value;
+    private void set_62_EventTriggerBehavior_SourceObject(object instance, object Value) => ((global::Microsoft.Xaml.Interactions.Core.EventTriggerBehavior)instance).SourceObject = Value;
 
     private object get_63_Behavior_AssociatedObject(object instance) => ((global::Microsoft.Xaml.Interactivity.Behavior)instance).AssociatedObject;
 
@@ -907,7 +907,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_78_ImageExBase_Source(object instance) => ((global::CommunityToolkit.WinUI.UI.Controls.ImageExBase)instance).Source;
 
-    private void set_78_ImageExBase_Source(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.Controls.ImageExBase)instance).Source = (object)Value;
+    private void set_78_ImageExBase_Source(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.Controls.ImageExBase)instance).Source = Value;
 
     private object get_79_ImageEx_NineGrid(object instance) => ((global::CommunityToolkit.WinUI.UI.Controls.ImageEx)instance).NineGrid;
 
@@ -991,7 +991,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_103_Expander_Header(object instance) => ((global::Microsoft.UI.Xaml.Controls.Expander)instance).Header;
 
-    private void set_103_Expander_Header(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.Expander)instance).Header = (object)Value;
+    private void set_103_Expander_Header(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.Expander)instance).Header = Value;
 
     private object get_104_Expander_ExpandDirection(object instance) => ((global::Microsoft.UI.Xaml.Controls.Expander)instance).ExpandDirection;
 
@@ -1047,7 +1047,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_121_AdvancedCollectionView_CurrentItem(object instance) => ((global::CommunityToolkit.WinUI.UI.AdvancedCollectionView)instance).CurrentItem;
 
-    private void set_121_AdvancedCollectionView_CurrentItem(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.AdvancedCollectionView)instance).CurrentItem = (object)Value;
+    private void set_121_AdvancedCollectionView_CurrentItem(object instance, object Value) => ((global::CommunityToolkit.WinUI.UI.AdvancedCollectionView)instance).CurrentItem = Value;
 
     private object get_122_AdvancedCollectionView_CurrentPosition(object instance) => ((global::CommunityToolkit.WinUI.UI.AdvancedCollectionView)instance).CurrentPosition;
 
@@ -1163,7 +1163,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_158_NavigationView_MenuItemsSource(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource;
 
-    private void set_158_NavigationView_MenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = (object)Value;
+    private void set_158_NavigationView_MenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = Value;
 
     private object get_159_NavigationView_IsBackButtonVisible(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackButtonVisible;
 
@@ -1187,11 +1187,11 @@ internal partial class XamlTypeInfoProvider
 
     private object get_164_NavigationView_FooterMenuItemsSource(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItemsSource;
 
-    private void set_164_NavigationView_FooterMenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItemsSource = (object)Value;
+    private void set_164_NavigationView_FooterMenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).FooterMenuItemsSource = Value;
 
     private object get_165_NavigationView_SelectedItem(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem;
 
-    private void set_165_NavigationView_SelectedItem(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem = (object)Value;
+    private void set_165_NavigationView_SelectedItem(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem = Value;
 
     private object get_166_NavigationView_PaneCustomContent(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneCustomContent;
 
@@ -1235,7 +1235,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_177_NavigationView_Header(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header;
 
-    private void set_177_NavigationView_Header(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header = (object)Value;
+    private void set_177_NavigationView_Header(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header = Value;
 
     private object get_178_NavigationView_HeaderTemplate(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).HeaderTemplate;
 
@@ -1301,7 +1301,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_195_InfoBar_Content(object instance) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Content;
 
-    private void set_195_InfoBar_Content(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Content = (object)Value;
+    private void set_195_InfoBar_Content(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Content = Value;
 
     private object get_196_InfoBar_Title(object instance) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).Title;
 
@@ -1329,7 +1329,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_202_InfoBar_CloseButtonCommandParameter(object instance) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommandParameter;
 
-    private void set_202_InfoBar_CloseButtonCommandParameter(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommandParameter = (object)Value;
+    private void set_202_InfoBar_CloseButtonCommandParameter(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonCommandParameter = Value;
 
     private object get_203_InfoBar_CloseButtonStyle(object instance) => ((global::Microsoft.UI.Xaml.Controls.InfoBar)instance).CloseButtonStyle;
 
@@ -1379,7 +1379,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_216_NavigationViewItem_MenuItemsSource(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItemsSource;
 
-    private void set_216_NavigationViewItem_MenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItemsSource = (object)Value;
+    private void set_216_NavigationViewItem_MenuItemsSource(object instance, object Value) => ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItemsSource = Value;
 
     private object get_217_NavigationViewItem_SelectsOnInvoked(object instance) => ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).SelectsOnInvoked;
 
@@ -1393,7 +1393,7 @@ internal partial class XamlTypeInfoProvider
 
     private object get_220_WindowEx_WindowContent(object instance) => ((global::WinUIEx.WindowEx)instance).WindowContent;
 
-    private void set_220_WindowEx_WindowContent(object instance, object Value) => ((global::WinUIEx.WindowEx)instance).WindowContent = (object)Value;
+    private void set_220_WindowEx_WindowContent(object instance, object Value) => ((global::WinUIEx.WindowEx)instance).WindowContent = Value;
 
     private object get_221_WindowEx_Title(object instance) => ((global::WinUIEx.WindowEx)instance).Title;
 
