@@ -6,7 +6,7 @@ using Polymerium.App.Polymerium_App_XamlTypeInfo;
 namespace Microsoft.UI.Xaml.Markup;
 
 // The helper types that CreateXamlType and CreateXamlMember build: what the XAML compiler would
-// generate beside them. They stand in the namespace that the first commit spells them in.
+// generate beside them. They stand in the namespace that CreateXamlType spells them in.
 
 /// <summary>
 /// A type that the XAML framework knows itself: only its name and runtime type are given.
